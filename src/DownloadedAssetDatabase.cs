@@ -6,10 +6,9 @@ using BayatGames.SaveGameFree.Encoders;
 using BayatGames.SaveGameFree.Serializers;
 
 /// <summary>
-/// Collection of downloaded content records keyed by name; the dictionary starts null and must be
-/// assigned before use.
+/// Collection of downloaded content records keyed by name.
 /// </summary>
 public class DownloadedAssetDatabase
 {
-    public Dictionary<string, DownloadedAssetItem> assets;
+    public Dictionary<string, DownloadedAssetItem> assets = new Dictionary<string, DownloadedAssetItem>();
 }
