@@ -43,8 +43,10 @@ public class MonoSingleton<T> : MonoBehaviour where T : MonoBehaviour
 
     protected virtual void OnDestroy()
     {
-        // Any destroyed instance clears the shared one, so the next access finds or creates a new
-        // one.
+        // Destroying the shared instance clears it, so the next access finds or creates a new one.
+        if (s_Instance != this)
+            return;
+
         if (s_Instance)
         {
             Destroy(s_Instance);

@@ -16,6 +16,7 @@ public class MonoSingletonTests
     {
         var instance = Created.Instance;
         Assert.Equal("Created", instance.gameObject.name);
+        Object.Destroy(new GameObject("Scene").AddComponent(typeof(Created)));
         Assert.Same(instance, Created.Instance);
     }
 
